@@ -1,0 +1,11 @@
+namespace Obsalin
+{
+	public class MyrealtyUser
+	{
+		public MyrealtyUser data
+		{
+			get;
+			set;
+		}
+	}
+}
