@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
 
 namespace Obsalin
 {
@@ -13,6 +15,8 @@ namespace Obsalin
 			Print(session);
 			session.SetData(new List<Lead> { new Lead(), new Lead() }, new List<Log> { new Log() });
 			Print(session);
+			MyrealtyUserData user = JsonSerializer.Deserialize<MyrealtyUser>(File.ReadAllText(args[2])).data;
+			Console.WriteLine($"User id: {user.id}, name: {user.name}, phone: {user.phone}, has_phone: {user.has_phone}, images: {user.images.Length}");
 		}
 
 		private static void Print(AppSession session)

@@ -2,7 +2,7 @@ namespace Obsalin
 {
 	public class MyrealtyUser
 	{
-		public MyrealtyUser data
+		public MyrealtyUserData data
 		{
 			get;
 			set;
