@@ -15,6 +15,10 @@ namespace Obsalin
 			Print(session);
 			session.SetData(new List<Lead> { new Lead(), new Lead() }, new List<Log> { new Log() });
 			Print(session);
+			if (args.Length < 3)
+			{
+				return;
+			}
 			MyrealtyUserData user = JsonSerializer.Deserialize<MyrealtyUser>(File.ReadAllText(args[2])).data;
 			Console.WriteLine($"User id: {user.id}, name: {user.name}, phone: {user.phone}, has_phone: {user.has_phone}, images: {user.images.Length}");
 		}
