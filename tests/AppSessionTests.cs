@@ -14,7 +14,7 @@ namespace Obsalin
 			Assert.Equal("3201", s.Code);
 			Assert.Equal("Bogor", s.Name);
 			Assert.Same(cfg, s.Cfg);
-			Assert.Equal("", s.LastProcess + s.SearchKeyword + s.Category);
+			Assert.Equal(new[] { "", "", "" }, new[] { s.LastProcess, s.SearchKeyword, s.Category });
 			Assert.Equal(10, s.TargetLimit);
 			Assert.Equal(1, s.Page);
 			Assert.Equal(1, s.ScrollKe);
@@ -24,7 +24,7 @@ namespace Obsalin
 			Assert.Empty(s.Logs);
 			Assert.Empty(s.ListIds);
 			Assert.Empty(s.ListIdsStr);
-			Assert.Equal(0, s.JmlInsert + s.JmlUpdate + s.JmlIgnored);
+			Assert.Equal(new[] { 0, 0, 0 }, new[] { s.JmlInsert, s.JmlUpdate, s.JmlIgnored });
 			Assert.Equal(DateTimeKind.Utc, s.LastUpdate.Kind);
 		}
 
